@@ -1,0 +1,832 @@
+namespace ralvatra.AppTables {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class c00_ds : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class tblMalzemeBilgileriRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblMalzemeBilgileriRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblMalzemeBilgileri = ((tblMalzemeBilgileriDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string malzemeKodu {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblMalzemeBilgileri.malzemeKoduColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'malzemeKodu\' in table \'tblMalzemeBilgileri\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblMalzemeBilgileri.malzemeKoduColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int adet {
+                get {
+                    try {
+                        return ((int)(this[this.tabletblMalzemeBilgileri.adetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'adet\' in table \'tblMalzemeBilgileri\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblMalzemeBilgileri.adetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string islemTarihi {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblMalzemeBilgileri.islemTarihiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'islemTarihi\' in table \'tblMalzemeBilgileri\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblMalzemeBilgileri.islemTarihiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string malzemeTuru {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblMalzemeBilgileri.malzemeTuruColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'malzemeTuru\' in table \'tblMalzemeBilgileri\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblMalzemeBilgileri.malzemeTuruColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string kodsuzMalzemeAdi {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblMalzemeBilgileri.kodsuzMalzemeAdiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'kodsuzMalzemeAdi\' in table \'tblMalzemeBilgileri\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblMalzemeBilgileri.kodsuzMalzemeAdiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double kodsuzMalzemeFiyati {
+                get {
+                    try {
+                        return ((double)(this[this.tabletblMalzemeBilgileri.kodsuzMalzemeFiyatiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'kodsuzMalzemeFiyati\' in table \'tblMalzemeBilgileri\' is DBNull." +
+                                "", e);
+                    }
+                }
+                set {
+                    this[this.tabletblMalzemeBilgileri.kodsuzMalzemeFiyatiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hizmetSunucuRefNo {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblMalzemeBilgileri.hizmetSunucuRefNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hizmetSunucuRefNo\' in table \'tblMalzemeBilgileri\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblMalzemeBilgileri.hizmetSunucuRefNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsmalzemeKoduNull() {
+                return this.IsNull(this.tabletblMalzemeBilgileri.malzemeKoduColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetmalzemeKoduNull() {
+                this[this.tabletblMalzemeBilgileri.malzemeKoduColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsadetNull() {
+                return this.IsNull(this.tabletblMalzemeBilgileri.adetColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetadetNull() {
+                this[this.tabletblMalzemeBilgileri.adetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsislemTarihiNull() {
+                return this.IsNull(this.tabletblMalzemeBilgileri.islemTarihiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetislemTarihiNull() {
+                this[this.tabletblMalzemeBilgileri.islemTarihiColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsmalzemeTuruNull() {
+                return this.IsNull(this.tabletblMalzemeBilgileri.malzemeTuruColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetmalzemeTuruNull() {
+                this[this.tabletblMalzemeBilgileri.malzemeTuruColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IskodsuzMalzemeAdiNull() {
+                return this.IsNull(this.tabletblMalzemeBilgileri.kodsuzMalzemeAdiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetkodsuzMalzemeAdiNull() {
+                this[this.tabletblMalzemeBilgileri.kodsuzMalzemeAdiColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IskodsuzMalzemeFiyatiNull() {
+                return this.IsNull(this.tabletblMalzemeBilgileri.kodsuzMalzemeFiyatiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetkodsuzMalzemeFiyatiNull() {
+                this[this.tabletblMalzemeBilgileri.kodsuzMalzemeFiyatiColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IshizmetSunucuRefNoNull() {
+                return this.IsNull(this.tabletblMalzemeBilgileri.hizmetSunucuRefNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SethizmetSunucuRefNoNull() {
+                this[this.tabletblMalzemeBilgileri.hizmetSunucuRefNoColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class tblRaporBilgileriRow : global::System.Data.DataRow {
+            
+            private tblRaporBilgileriDataTable tabletblRaporBilgileri;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblRaporBilgileriRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblRaporBilgileri = ((tblRaporBilgileriDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string raporNo {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblRaporBilgileri.raporNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'raporNo\' in table \'tblRaporBilgileri\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblRaporBilgileri.raporNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int raporVerenTesisKodu {
+                get {
+                    try {
+                        return ((int)(this[this.tabletblRaporBilgileri.raporVerenTesisKoduColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'raporVerenTesisKodu\' in table \'tblRaporBilgileri\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblRaporBilgileri.raporVerenTesisKoduColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string raporVerilisTarihi {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblRaporBilgileri.raporVerilisTarihiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'raporVerilisTarihi\' in table \'tblRaporBilgileri\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblRaporBilgileri.raporVerilisTarihiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hizmetSunucuRefNo {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblRaporBilgileri.hizmetSunucuRefNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hizmetSunucuRefNo\' in table \'tblRaporBilgileri\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblRaporBilgileri.hizmetSunucuRefNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsraporNoNull() {
+                return this.IsNull(this.tabletblRaporBilgileri.raporNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetraporNoNull() {
+                this[this.tabletblRaporBilgileri.raporNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsraporVerenTesisKoduNull() {
+                return this.IsNull(this.tabletblRaporBilgileri.raporVerenTesisKoduColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetraporVerenTesisKoduNull() {
+                this[this.tabletblRaporBilgileri.raporVerenTesisKoduColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsraporVerilisTarihiNull() {
+                return this.IsNull(this.tabletblRaporBilgileri.raporVerilisTarihiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetraporVerilisTarihiNull() {
+                this[this.tabletblRaporBilgileri.raporVerilisTarihiColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IshizmetSunucuRefNoNull() {
+                return this.IsNull(this.tabletblRaporBilgileri.hizmetSunucuRefNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SethizmetSunucuRefNoNull() {
+                this[this.tabletblRaporBilgileri.hizmetSunucuRefNoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class tblOdemeSorguHataBilgisiRow : global::System.Data.DataRow {
+            
+            private tblOdemeSorguHataBilgisiDataTable tabletblOdemeSorguHataBilgisi;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblOdemeSorguHataBilgisiRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblOdemeSorguHataBilgisi = ((tblOdemeSorguHataBilgisiDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hataKodu {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblOdemeSorguHataBilgisi.hataKoduColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hataKodu\' in table \'tblOdemeSorguHataBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblOdemeSorguHataBilgisi.hataKoduColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hataMesaji {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblOdemeSorguHataBilgisi.hataMesajiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hataMesaji\' in table \'tblOdemeSorguHataBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblOdemeSorguHataBilgisi.hataMesajiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hizmetSunucuRefNo {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblOdemeSorguHataBilgisi.hizmetSunucuRefNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hizmetSunucuRefNo\' in table \'tblOdemeSorguHataBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblOdemeSorguHataBilgisi.hizmetSunucuRefNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string islemSiraNo {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblOdemeSorguHataBilgisi.islemSiraNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'islemSiraNo\' in table \'tblOdemeSorguHataBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblOdemeSorguHataBilgisi.islemSiraNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string islemBUTKodu {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblOdemeSorguHataBilgisi.islemBUTKoduColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'islemBUTKodu\' in table \'tblOdemeSorguHataBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblOdemeSorguHataBilgisi.islemBUTKoduColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IshataKoduNull() {
+                return this.IsNull(this.tabletblOdemeSorguHataBilgisi.hataKoduColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SethataKoduNull() {
+                this[this.tabletblOdemeSorguHataBilgisi.hataKoduColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IshataMesajiNull() {
+                return this.IsNull(this.tabletblOdemeSorguHataBilgisi.hataMesajiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SethataMesajiNull() {
+                this[this.tabletblOdemeSorguHataBilgisi.hataMesajiColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IshizmetSunucuRefNoNull() {
+                return this.IsNull(this.tabletblOdemeSorguHataBilgisi.hizmetSunucuRefNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SethizmetSunucuRefNoNull() {
+                this[this.tabletblOdemeSorguHataBilgisi.hizmetSunucuRefNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsislemSiraNoNull() {
+                return this.IsNull(this.tabletblOdemeSorguHataBilgisi.islemSiraNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetislemSiraNoNull() {
+                this[this.tabletblOdemeSorguHataBilgisi.islemSiraNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsislemBUTKoduNull() {
+                return this.IsNull(this.tabletblOdemeSorguHataBilgisi.islemBUTKoduColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetislemBUTKoduNull() {
+                this[this.tabletblOdemeSorguHataBilgisi.islemBUTKoduColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class tblIslemFiyatBilgisiRow : global::System.Data.DataRow {
+            
+            private tblIslemFiyatBilgisiDataTable tabletblIslemFiyatBilgisi;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblIslemFiyatBilgisiRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblIslemFiyatBilgisi = ((tblIslemFiyatBilgisiDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double tutar {
+                get {
+                    try {
+                        return ((double)(this[this.tabletblIslemFiyatBilgisi.tutarColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'tutar\' in table \'tblIslemFiyatBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblIslemFiyatBilgisi.tutarColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hizmetSunucuRefNo {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblIslemFiyatBilgisi.hizmetSunucuRefNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hizmetSunucuRefNo\' in table \'tblIslemFiyatBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblIslemFiyatBilgisi.hizmetSunucuRefNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string islemSiraNo {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblIslemFiyatBilgisi.islemSiraNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'islemSiraNo\' in table \'tblIslemFiyatBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblIslemFiyatBilgisi.islemSiraNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string islemBUTKodu {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblIslemFiyatBilgisi.islemBUTKoduColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'islemBUTKodu\' in table \'tblIslemFiyatBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblIslemFiyatBilgisi.islemBUTKoduColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstutarNull() {
+                return this.IsNull(this.tabletblIslemFiyatBilgisi.tutarColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettutarNull() {
+                this[this.tabletblIslemFiyatBilgisi.tutarColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IshizmetSunucuRefNoNull() {
+                return this.IsNull(this.tabletblIslemFiyatBilgisi.hizmetSunucuRefNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SethizmetSunucuRefNoNull() {
+                this[this.tabletblIslemFiyatBilgisi.hizmetSunucuRefNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsislemSiraNoNull() {
+                return this.IsNull(this.tabletblIslemFiyatBilgisi.islemSiraNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetislemSiraNoNull() {
+                this[this.tabletblIslemFiyatBilgisi.islemSiraNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsislemBUTKoduNull() {
+                return this.IsNull(this.tabletblIslemFiyatBilgisi.islemBUTKoduColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetislemBUTKoduNull() {
+                this[this.tabletblIslemFiyatBilgisi.islemBUTKoduColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class tblHastaTakipListRow : global::System.Data.DataRow {
+            
+            private tblHastaTakipListDataTable tabletblHastaTakipList;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblHastaTakipListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblHastaTakipList = ((tblHastaTakipListDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string takipNo {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblHastaTakipList.takipNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'takipNo\' in table \'tblHastaTakipList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblHastaTakipList.takipNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string sevkEdenTesisKodu {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblHastaTakipList.sevkEdenTesisKoduColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sevkEdenTesisKodu\' in table \'tblHastaTakipList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblHastaTakipList.sevkEdenTesisKoduColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string sevkEdenTesisAdi {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblHastaTakipList.sevkEdenTesisAdiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sevkEdenTesisAdi\' in table \'tblHastaTakipList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblHastaTakipList.sevkEdenTesisAdiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string sevkEdilenBransKodu {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblHastaTakipList.sevkEdilenBransKoduColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sevkEdilenBransKodu\' in table \'tblHastaTakipList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblHastaTakipList.sevkEdilenBransKoduColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string sevkEdilenBransAdi {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblHastaTakipList.sevkEdilenBransAdiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sevkEdilenBransAdi\' in table \'tblHastaTakipList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblHastaTakipList.sevkEdilenBransAdiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string sevkEdilisTarihi {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblHastaTakipList.sevkEdilisTarihiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sevkEdilisTarihi\' in table \'tblHastaTakipList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblHastaTakipList.sevkEdilisTarihiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstakipNoNull() {
+                return this.IsNull(this.tabletblHastaTakipList.takipNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettakipNoNull() {
+                this[this.tabletblHastaTakipList.takipNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssevkEdenTesisKoduNull() {
+                return this.IsNull(this.tabletblHastaTakipList.sevkEdenTesisKoduColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsevkEdenTesisKoduNull() {
+                this[this.tabletblHastaTakipList.sevkEdenTesisKoduColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssevkEdenTesisAdiNull() {
+                return this.IsNull(this.tabletblHastaTakipList.sevkEdenTesisAdiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsevkEdenTesisAdiNull() {
+                this[this.tabletblHastaTakipList.sevkEdenTesisAdiColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssevkEdilenBransKoduNull() {
+                return this.IsNull(this.tabletblHastaTakipList.sevkEdilenBransKoduColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsevkEdilenBransKoduNull() {
+                this[this.tabletblHastaTakipList.sevkEdilenBransKoduColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssevkEdilenBransAdiNull() {
+                return this.IsNull(this.tabletblHastaTakipList.sevkEdilenBransAdiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsevkEdilenBransAdiNull() {
+                this[this.tabletblHastaTakipList.sevkEdilenBransAdiColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssevkEdilisTarihiNull() {
+                return this.IsNull(this.tabletblHastaTakipList.sevkEdilisTarihiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsevkEdilisTarihiNull() {
+                this[this.tabletblHastaTakipList.sevkEdilisTarihiColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class tblFaturaBilgisiRow : global::System.Data.DataRow {
+            
+            private tblFaturaBilgisiDataTable tabletblFaturaBilgisi;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblFaturaBilgisiRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblFaturaBilgisi = ((tblFaturaBilgisiDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string takipNo {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblFaturaBilgisi.takipNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'takipNo\' in table \'tblFaturaBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblFaturaBilgisi.takipNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string faturaNo {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblFaturaBilgisi.faturaNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'faturaNo\' in table \'tblFaturaBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblFaturaBilgisi.faturaNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string faturaTarihi {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblFaturaBilgisi.faturaTarihiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'faturaTarihi\' in table \'tblFaturaBilgisi\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblFaturaBilgisi.faturaTarihiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstakipNoNull() {
+                return this.IsNull(this.tabletblFaturaBilgisi.takipNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettakipNoNull() {
+                this[this.tabletblFaturaBilgisi.takipNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsfaturaNoNull() {
+                return this.IsNull(this.tabletblFaturaBilgisi.faturaNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetfaturaNoNull() {
+                this[this.tabletblFaturaBilgisi.faturaNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsfaturaTarihiNull() {
+                return this.IsNull(this.tabletblFaturaBilgisi.faturaTarihiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetfaturaTarihiNull() {
+                this[this.tabletblFaturaBilgisi.faturaTarihiColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tblFaturaHataliKayitRow : global::System.Data.DataRow {
+            
+            private tblFaturaHataliKayitDataTable tabletblFaturaHataliKayit;
+        }
+    }
+}
+
+#pragma warning restore 1591
