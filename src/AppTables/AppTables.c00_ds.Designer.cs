@@ -5,10 +5,601 @@ namespace ralvatra.AppTables {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class c00_ds : global::System.Data.DataSet {
+        
+        private tblMalzemeBilgileriDataTable tabletblMalzemeBilgileri;
+        
+        private tblRaporBilgileriDataTable tabletblRaporBilgileri;
+        
+        private tblOdemeSorguHataBilgisiDataTable tabletblOdemeSorguHataBilgisi;
+        
+        private tblIslemFiyatBilgisiDataTable tabletblIslemFiyatBilgisi;
+        
+        private tblHastaTakipListDataTable tabletblHastaTakipList;
+        
+        private tblFaturaBilgisiDataTable tabletblFaturaBilgisi;
+        
+        private tblFaturaHataliKayitDataTable tabletblFaturaHataliKayit;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public c00_ds() {
+            this.DataSetName = "c00_ds";
+            this.tabletblMalzemeBilgileri = new tblMalzemeBilgileriDataTable();
+            base.Tables.Add(this.tabletblMalzemeBilgileri);
+            this.tabletblRaporBilgileri = new tblRaporBilgileriDataTable();
+            base.Tables.Add(this.tabletblRaporBilgileri);
+            this.tabletblOdemeSorguHataBilgisi = new tblOdemeSorguHataBilgisiDataTable();
+            base.Tables.Add(this.tabletblOdemeSorguHataBilgisi);
+            this.tabletblIslemFiyatBilgisi = new tblIslemFiyatBilgisiDataTable();
+            base.Tables.Add(this.tabletblIslemFiyatBilgisi);
+            this.tabletblHastaTakipList = new tblHastaTakipListDataTable();
+            base.Tables.Add(this.tabletblHastaTakipList);
+            this.tabletblFaturaBilgisi = new tblFaturaBilgisiDataTable();
+            base.Tables.Add(this.tabletblFaturaBilgisi);
+            this.tabletblFaturaHataliKayit = new tblFaturaHataliKayitDataTable();
+            base.Tables.Add(this.tabletblFaturaHataliKayit);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public tblMalzemeBilgileriDataTable tblMalzemeBilgileri {
+            get {
+                return this.tabletblMalzemeBilgileri;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public tblRaporBilgileriDataTable tblRaporBilgileri {
+            get {
+                return this.tabletblRaporBilgileri;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public tblOdemeSorguHataBilgisiDataTable tblOdemeSorguHataBilgisi {
+            get {
+                return this.tabletblOdemeSorguHataBilgisi;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public tblIslemFiyatBilgisiDataTable tblIslemFiyatBilgisi {
+            get {
+                return this.tabletblIslemFiyatBilgisi;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public tblHastaTakipListDataTable tblHastaTakipList {
+            get {
+                return this.tabletblHastaTakipList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public tblFaturaBilgisiDataTable tblFaturaBilgisi {
+            get {
+                return this.tabletblFaturaBilgisi;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public tblFaturaHataliKayitDataTable tblFaturaHataliKayit {
+            get {
+                return this.tabletblFaturaHataliKayit;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tblMalzemeBilgileriDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnmalzemeKodu;
+            
+            private global::System.Data.DataColumn columnadet;
+            
+            private global::System.Data.DataColumn columnislemTarihi;
+            
+            private global::System.Data.DataColumn columnmalzemeTuru;
+            
+            private global::System.Data.DataColumn columnkodsuzMalzemeAdi;
+            
+            private global::System.Data.DataColumn columnkodsuzMalzemeFiyati;
+            
+            private global::System.Data.DataColumn columnhizmetSunucuRefNo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tblMalzemeBilgileriDataTable() {
+                this.TableName = "tblMalzemeBilgileri";
+                this.columnmalzemeKodu = new global::System.Data.DataColumn("malzemeKodu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmalzemeKodu);
+                this.columnadet = new global::System.Data.DataColumn("adet", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadet);
+                this.columnislemTarihi = new global::System.Data.DataColumn("islemTarihi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnislemTarihi);
+                this.columnmalzemeTuru = new global::System.Data.DataColumn("malzemeTuru", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmalzemeTuru);
+                this.columnkodsuzMalzemeAdi = new global::System.Data.DataColumn("kodsuzMalzemeAdi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkodsuzMalzemeAdi);
+                this.columnkodsuzMalzemeFiyati = new global::System.Data.DataColumn("kodsuzMalzemeFiyati", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkodsuzMalzemeFiyati);
+                this.columnhizmetSunucuRefNo = new global::System.Data.DataColumn("hizmetSunucuRefNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhizmetSunucuRefNo);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn malzemeKoduColumn {
+                get {
+                    return this.columnmalzemeKodu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn adetColumn {
+                get {
+                    return this.columnadet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn islemTarihiColumn {
+                get {
+                    return this.columnislemTarihi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn malzemeTuruColumn {
+                get {
+                    return this.columnmalzemeTuru;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn kodsuzMalzemeAdiColumn {
+                get {
+                    return this.columnkodsuzMalzemeAdi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn kodsuzMalzemeFiyatiColumn {
+                get {
+                    return this.columnkodsuzMalzemeFiyati;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hizmetSunucuRefNoColumn {
+                get {
+                    return this.columnhizmetSunucuRefNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblMalzemeBilgileriRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblMalzemeBilgileriRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tblRaporBilgileriDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnraporNo;
+            
+            private global::System.Data.DataColumn columnraporVerenTesisKodu;
+            
+            private global::System.Data.DataColumn columnraporVerilisTarihi;
+            
+            private global::System.Data.DataColumn columnhizmetSunucuRefNo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tblRaporBilgileriDataTable() {
+                this.TableName = "tblRaporBilgileri";
+                this.columnraporNo = new global::System.Data.DataColumn("raporNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnraporNo);
+                this.columnraporVerenTesisKodu = new global::System.Data.DataColumn("raporVerenTesisKodu", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnraporVerenTesisKodu);
+                this.columnraporVerilisTarihi = new global::System.Data.DataColumn("raporVerilisTarihi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnraporVerilisTarihi);
+                this.columnhizmetSunucuRefNo = new global::System.Data.DataColumn("hizmetSunucuRefNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhizmetSunucuRefNo);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn raporNoColumn {
+                get {
+                    return this.columnraporNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn raporVerenTesisKoduColumn {
+                get {
+                    return this.columnraporVerenTesisKodu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn raporVerilisTarihiColumn {
+                get {
+                    return this.columnraporVerilisTarihi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hizmetSunucuRefNoColumn {
+                get {
+                    return this.columnhizmetSunucuRefNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblRaporBilgileriRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblRaporBilgileriRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tblOdemeSorguHataBilgisiDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnhataKodu;
+            
+            private global::System.Data.DataColumn columnhataMesaji;
+            
+            private global::System.Data.DataColumn columnhizmetSunucuRefNo;
+            
+            private global::System.Data.DataColumn columnislemSiraNo;
+            
+            private global::System.Data.DataColumn columnislemBUTKodu;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tblOdemeSorguHataBilgisiDataTable() {
+                this.TableName = "tblOdemeSorguHataBilgisi";
+                this.columnhataKodu = new global::System.Data.DataColumn("hataKodu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhataKodu);
+                this.columnhataMesaji = new global::System.Data.DataColumn("hataMesaji", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhataMesaji);
+                this.columnhizmetSunucuRefNo = new global::System.Data.DataColumn("hizmetSunucuRefNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhizmetSunucuRefNo);
+                this.columnislemSiraNo = new global::System.Data.DataColumn("islemSiraNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnislemSiraNo);
+                this.columnislemBUTKodu = new global::System.Data.DataColumn("islemBUTKodu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnislemBUTKodu);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hataKoduColumn {
+                get {
+                    return this.columnhataKodu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hataMesajiColumn {
+                get {
+                    return this.columnhataMesaji;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hizmetSunucuRefNoColumn {
+                get {
+                    return this.columnhizmetSunucuRefNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn islemSiraNoColumn {
+                get {
+                    return this.columnislemSiraNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn islemBUTKoduColumn {
+                get {
+                    return this.columnislemBUTKodu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblOdemeSorguHataBilgisiRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblOdemeSorguHataBilgisiRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tblIslemFiyatBilgisiDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columntutar;
+            
+            private global::System.Data.DataColumn columnhizmetSunucuRefNo;
+            
+            private global::System.Data.DataColumn columnislemSiraNo;
+            
+            private global::System.Data.DataColumn columnislemBUTKodu;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tblIslemFiyatBilgisiDataTable() {
+                this.TableName = "tblIslemFiyatBilgisi";
+                this.columntutar = new global::System.Data.DataColumn("tutar", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntutar);
+                this.columnhizmetSunucuRefNo = new global::System.Data.DataColumn("hizmetSunucuRefNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhizmetSunucuRefNo);
+                this.columnislemSiraNo = new global::System.Data.DataColumn("islemSiraNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnislemSiraNo);
+                this.columnislemBUTKodu = new global::System.Data.DataColumn("islemBUTKodu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnislemBUTKodu);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tutarColumn {
+                get {
+                    return this.columntutar;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hizmetSunucuRefNoColumn {
+                get {
+                    return this.columnhizmetSunucuRefNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn islemSiraNoColumn {
+                get {
+                    return this.columnislemSiraNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn islemBUTKoduColumn {
+                get {
+                    return this.columnislemBUTKodu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblIslemFiyatBilgisiRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblIslemFiyatBilgisiRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tblHastaTakipListDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columntakipNo;
+            
+            private global::System.Data.DataColumn columnsevkEdenTesisKodu;
+            
+            private global::System.Data.DataColumn columnsevkEdenTesisAdi;
+            
+            private global::System.Data.DataColumn columnsevkEdilenBransKodu;
+            
+            private global::System.Data.DataColumn columnsevkEdilenBransAdi;
+            
+            private global::System.Data.DataColumn columnsevkEdilisTarihi;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tblHastaTakipListDataTable() {
+                this.TableName = "tblHastaTakipList";
+                this.columntakipNo = new global::System.Data.DataColumn("takipNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntakipNo);
+                this.columnsevkEdenTesisKodu = new global::System.Data.DataColumn("sevkEdenTesisKodu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsevkEdenTesisKodu);
+                this.columnsevkEdenTesisAdi = new global::System.Data.DataColumn("sevkEdenTesisAdi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsevkEdenTesisAdi);
+                this.columnsevkEdilenBransKodu = new global::System.Data.DataColumn("sevkEdilenBransKodu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsevkEdilenBransKodu);
+                this.columnsevkEdilenBransAdi = new global::System.Data.DataColumn("sevkEdilenBransAdi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsevkEdilenBransAdi);
+                this.columnsevkEdilisTarihi = new global::System.Data.DataColumn("sevkEdilisTarihi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsevkEdilisTarihi);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn takipNoColumn {
+                get {
+                    return this.columntakipNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sevkEdenTesisKoduColumn {
+                get {
+                    return this.columnsevkEdenTesisKodu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sevkEdenTesisAdiColumn {
+                get {
+                    return this.columnsevkEdenTesisAdi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sevkEdilenBransKoduColumn {
+                get {
+                    return this.columnsevkEdilenBransKodu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sevkEdilenBransAdiColumn {
+                get {
+                    return this.columnsevkEdilenBransAdi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sevkEdilisTarihiColumn {
+                get {
+                    return this.columnsevkEdilisTarihi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblHastaTakipListRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblHastaTakipListRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tblFaturaBilgisiDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columntakipNo;
+            
+            private global::System.Data.DataColumn columnfaturaNo;
+            
+            private global::System.Data.DataColumn columnfaturaTarihi;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tblFaturaBilgisiDataTable() {
+                this.TableName = "tblFaturaBilgisi";
+                this.columntakipNo = new global::System.Data.DataColumn("takipNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntakipNo);
+                this.columnfaturaNo = new global::System.Data.DataColumn("faturaNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfaturaNo);
+                this.columnfaturaTarihi = new global::System.Data.DataColumn("faturaTarihi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfaturaTarihi);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn takipNoColumn {
+                get {
+                    return this.columntakipNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn faturaNoColumn {
+                get {
+                    return this.columnfaturaNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn faturaTarihiColumn {
+                get {
+                    return this.columnfaturaTarihi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblFaturaBilgisiRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblFaturaBilgisiRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tblFaturaHataliKayitDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columntakipNo;
+            
+            private global::System.Data.DataColumn columnhataKodu;
+            
+            private global::System.Data.DataColumn columnhataMesaji;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tblFaturaHataliKayitDataTable() {
+                this.TableName = "tblFaturaHataliKayit";
+                this.columntakipNo = new global::System.Data.DataColumn("takipNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntakipNo);
+                this.columnhataKodu = new global::System.Data.DataColumn("hataKodu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhataKodu);
+                this.columnhataMesaji = new global::System.Data.DataColumn("hataMesaji", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhataMesaji);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn takipNoColumn {
+                get {
+                    return this.columntakipNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hataKoduColumn {
+                get {
+                    return this.columnhataKodu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hataMesajiColumn {
+                get {
+                    return this.columnhataMesaji;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblFaturaHataliKayitRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblFaturaHataliKayitRow);
+            }
+        }
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class tblMalzemeBilgileriRow : global::System.Data.DataRow {
+            
+            private tblMalzemeBilgileriDataTable tabletblMalzemeBilgileri;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblMalzemeBilgileriRow(global::System.Data.DataRowBuilder rb) : 
@@ -825,6 +1416,87 @@ namespace ralvatra.AppTables {
         public partial class tblFaturaHataliKayitRow : global::System.Data.DataRow {
             
             private tblFaturaHataliKayitDataTable tabletblFaturaHataliKayit;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblFaturaHataliKayitRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblFaturaHataliKayit = ((tblFaturaHataliKayitDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string takipNo {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblFaturaHataliKayit.takipNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'takipNo\' in table \'tblFaturaHataliKayit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblFaturaHataliKayit.takipNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hataKodu {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblFaturaHataliKayit.hataKoduColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hataKodu\' in table \'tblFaturaHataliKayit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblFaturaHataliKayit.hataKoduColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hataMesaji {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblFaturaHataliKayit.hataMesajiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hataMesaji\' in table \'tblFaturaHataliKayit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblFaturaHataliKayit.hataMesajiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstakipNoNull() {
+                return this.IsNull(this.tabletblFaturaHataliKayit.takipNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettakipNoNull() {
+                this[this.tabletblFaturaHataliKayit.takipNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IshataKoduNull() {
+                return this.IsNull(this.tabletblFaturaHataliKayit.hataKoduColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SethataKoduNull() {
+                this[this.tabletblFaturaHataliKayit.hataKoduColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IshataMesajiNull() {
+                return this.IsNull(this.tabletblFaturaHataliKayit.hataMesajiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SethataMesajiNull() {
+                this[this.tabletblFaturaHataliKayit.hataMesajiColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }
