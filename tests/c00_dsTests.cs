@@ -129,5 +129,19 @@ namespace ralvatra.Tests
             Assert.True(back.IsislemTarihiNull());
             Assert.Equal(7, read.Tables.Count);
         }
+
+        [Fact]
+        public void Copies_of_the_dataset_and_of_a_table_keep_typed_rows()
+        {
+            var row = (c00_ds.tblMalzemeBilgileriRow)this.ds.tblMalzemeBilgileri.NewRow();
+            row.malzemeKodu = "KM3"; row.adet = 4;
+            this.ds.tblMalzemeBilgileri.Rows.Add(row);
+            var copy = (c00_ds)this.ds.Copy();
+            var changes = (c00_ds)this.ds.GetChanges();
+            var table = (c00_ds.tblMalzemeBilgileriDataTable)this.ds.tblMalzemeBilgileri.Copy();
+            Assert.Same(copy.Tables["tblMalzemeBilgileri"], copy.tblMalzemeBilgileri);
+            foreach (c00_ds.tblMalzemeBilgileriRow back in new[] { copy.tblMalzemeBilgileri.Rows[0], changes.tblMalzemeBilgileri.Rows[0], table.Rows[0] })
+                Assert.Equal(("KM3", 4), (back.malzemeKodu, back.adet));
+        }
     }
 }

@@ -88,6 +88,31 @@ namespace ralvatra.AppTables {
             }
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            c00_ds cln = ((c00_ds)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tabletblMalzemeBilgileri = ((tblMalzemeBilgileriDataTable)(base.Tables["tblMalzemeBilgileri"]));
+            this.tabletblMalzemeBilgileri.InitVars();
+            this.tabletblRaporBilgileri = ((tblRaporBilgileriDataTable)(base.Tables["tblRaporBilgileri"]));
+            this.tabletblRaporBilgileri.InitVars();
+            this.tabletblOdemeSorguHataBilgisi = ((tblOdemeSorguHataBilgisiDataTable)(base.Tables["tblOdemeSorguHataBilgisi"]));
+            this.tabletblOdemeSorguHataBilgisi.InitVars();
+            this.tabletblIslemFiyatBilgisi = ((tblIslemFiyatBilgisiDataTable)(base.Tables["tblIslemFiyatBilgisi"]));
+            this.tabletblIslemFiyatBilgisi.InitVars();
+            this.tabletblHastaTakipList = ((tblHastaTakipListDataTable)(base.Tables["tblHastaTakipList"]));
+            this.tabletblHastaTakipList.InitVars();
+            this.tabletblFaturaBilgisi = ((tblFaturaBilgisiDataTable)(base.Tables["tblFaturaBilgisi"]));
+            this.tabletblFaturaBilgisi.InitVars();
+            this.tabletblFaturaHataliKayit = ((tblFaturaHataliKayitDataTable)(base.Tables["tblFaturaHataliKayit"]));
+            this.tabletblFaturaHataliKayit.InitVars();
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -177,6 +202,24 @@ namespace ralvatra.AppTables {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                tblMalzemeBilgileriDataTable cln = ((tblMalzemeBilgileriDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnmalzemeKodu = base.Columns["malzemeKodu"];
+                this.columnadet = base.Columns["adet"];
+                this.columnislemTarihi = base.Columns["islemTarihi"];
+                this.columnmalzemeTuru = base.Columns["malzemeTuru"];
+                this.columnkodsuzMalzemeAdi = base.Columns["kodsuzMalzemeAdi"];
+                this.columnkodsuzMalzemeFiyati = base.Columns["kodsuzMalzemeFiyati"];
+                this.columnhizmetSunucuRefNo = base.Columns["hizmetSunucuRefNo"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblMalzemeBilgileriRow(builder);
             }
@@ -240,6 +283,21 @@ namespace ralvatra.AppTables {
                 get {
                     return this.columnhizmetSunucuRefNo;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                tblRaporBilgileriDataTable cln = ((tblRaporBilgileriDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnraporNo = base.Columns["raporNo"];
+                this.columnraporVerenTesisKodu = base.Columns["raporVerenTesisKodu"];
+                this.columnraporVerilisTarihi = base.Columns["raporVerilisTarihi"];
+                this.columnhizmetSunucuRefNo = base.Columns["hizmetSunucuRefNo"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -320,6 +378,22 @@ namespace ralvatra.AppTables {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                tblOdemeSorguHataBilgisiDataTable cln = ((tblOdemeSorguHataBilgisiDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnhataKodu = base.Columns["hataKodu"];
+                this.columnhataMesaji = base.Columns["hataMesaji"];
+                this.columnhizmetSunucuRefNo = base.Columns["hizmetSunucuRefNo"];
+                this.columnislemSiraNo = base.Columns["islemSiraNo"];
+                this.columnislemBUTKodu = base.Columns["islemBUTKodu"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblOdemeSorguHataBilgisiRow(builder);
             }
@@ -383,6 +457,21 @@ namespace ralvatra.AppTables {
                 get {
                     return this.columnislemBUTKodu;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                tblIslemFiyatBilgisiDataTable cln = ((tblIslemFiyatBilgisiDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columntutar = base.Columns["tutar"];
+                this.columnhizmetSunucuRefNo = base.Columns["hizmetSunucuRefNo"];
+                this.columnislemSiraNo = base.Columns["islemSiraNo"];
+                this.columnislemBUTKodu = base.Columns["islemBUTKodu"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -474,6 +563,23 @@ namespace ralvatra.AppTables {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                tblHastaTakipListDataTable cln = ((tblHastaTakipListDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columntakipNo = base.Columns["takipNo"];
+                this.columnsevkEdenTesisKodu = base.Columns["sevkEdenTesisKodu"];
+                this.columnsevkEdenTesisAdi = base.Columns["sevkEdenTesisAdi"];
+                this.columnsevkEdilenBransKodu = base.Columns["sevkEdilenBransKodu"];
+                this.columnsevkEdilenBransAdi = base.Columns["sevkEdilenBransAdi"];
+                this.columnsevkEdilisTarihi = base.Columns["sevkEdilisTarihi"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblHastaTakipListRow(builder);
             }
@@ -529,6 +635,20 @@ namespace ralvatra.AppTables {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                tblFaturaBilgisiDataTable cln = ((tblFaturaBilgisiDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columntakipNo = base.Columns["takipNo"];
+                this.columnfaturaNo = base.Columns["faturaNo"];
+                this.columnfaturaTarihi = base.Columns["faturaTarihi"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblFaturaBilgisiRow(builder);
             }
@@ -581,6 +701,20 @@ namespace ralvatra.AppTables {
                 get {
                     return this.columnhataMesaji;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                tblFaturaHataliKayitDataTable cln = ((tblFaturaHataliKayitDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columntakipNo = base.Columns["takipNo"];
+                this.columnhataKodu = base.Columns["hataKodu"];
+                this.columnhataMesaji = base.Columns["hataMesaji"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
